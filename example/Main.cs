@@ -6,7 +6,7 @@ using PriroNo;
 
 typeof(InstantStumpPlugin).GetMethod("Awake", NonPublic | Instance)!.Invoke(new InstantStumpPlugin(), null);
 HitAll();
-Dorvovik_Core.CorePlugin.Ayarlar[0].Entry.Value = false;
+Dorvovik_Core.CorePlugin.Ayarlar[0].Value = false;
 HitAll();
 
 void HitAll()

@@ -5,8 +5,8 @@ namespace Dorvovik_Core
 {
     public class CorePlugin
     {
-        public static System.Collections.Generic.List<(string Section, string Name, ConfigEntry<bool> Entry)> Ayarlar = new();
+        public static System.Collections.Generic.List<ConfigEntry<bool>> Ayarlar = new();
 
-        public static void AyarEkle(string section, string name, string description, ConfigEntry<bool> entry) => Ayarlar.Add((section, name, entry));
+        public static void AyarEkle(string section, string name, string description, ConfigEntry<bool> entry) => Ayarlar.Add(entry);
     }
 }

@@ -16,7 +16,7 @@ public class StumpTests
     [InlineData("Pine_Stub", 20, 20, false)]
     public void HitWithToggleFromCoreMenu(string name, float chop, float expected, bool aktif = true)
     {
-        Assert.Single(Dorvovik_Core.CorePlugin.Ayarlar).Entry.Value = aktif;
+        Assert.Single(Dorvovik_Core.CorePlugin.Ayarlar).Value = aktif;
         var hit = new HitData { m_damage = { m_chop = chop } };
         new Destructible { name = name, m_health = 80 }.Damage(hit);
         Assert.Equal(expected, hit.m_damage.m_chop);
